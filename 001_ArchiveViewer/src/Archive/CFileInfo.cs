@@ -1,0 +1,26 @@
+namespace ArchiveViewer.Archive
+{
+    /// <summary>
+    /// Holds one record as four parts, each created with the record and never null unless a caller
+    /// replaces a public field.
+    /// </summary>
+    public class CFileInfo
+    {
+        /// <summary>
+        /// 受診者家族コード
+        /// </summary>
+        public Encounter Encounter = new Encounter();
+        /// <summary>
+        /// 対象者情報
+        /// </summary>
+        public SubjectPerson SubjectPerson = new SubjectPerson();
+        /// <summary>
+        /// 受診券情報
+        /// </summary>
+        public CheckupCard CheckupCard = new CheckupCard();
+        /// <summary>
+        /// 決済区分情報
+        /// </summary>
+        public Settlement Settlement = new Settlement();
+    }
+}
