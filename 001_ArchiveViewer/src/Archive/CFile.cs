@@ -857,19 +857,6 @@ namespace ArchiveViewer.Archive
                             }
 
                         }
-                        else if (NavigatorTmp.Name.Equals("unitPriceDetail"))
-                        {
-                            // This passes the settlement element, not this child, because the
-                            // loader selects unitPriceDetail children relative to the element it
-                            // is given.
-                            LoadSettlementUnitPriceDetail(CurrentElement.Clone());
-                        }
-                        else if (NavigatorTmp.Name.Equals("unitPriceOther"))
-                        {
-                            // This takes the settlement element for the same reason: the loader
-                            // selects unitPriceOther relative to it.
-                            LoadSettlementUnitPriceOther(CurrentElement.Clone());
-                        }
                         else if (NavigatorTmp.Name.Equals("paymentForBasic"))
                         {
                             NavigatorTmp1 = NavigatorTmp.Clone();
@@ -1042,6 +1029,10 @@ namespace ArchiveViewer.Archive
                     }
                 } while (NavigatorTmp.MoveToNext());
             }
+            // The unitPrice loaders select every unitPriceDetail and unitPriceOther child of the
+            // settlement element themselves, so each is called once.
+            LoadSettlementUnitPriceDetail(CurrentElement.Clone());
+            LoadSettlementUnitPriceOther(CurrentElement.Clone());
         }
 
         /// <summary>

@@ -358,8 +358,8 @@ namespace ArchiveViewer.Archive
             {	//資格確認情報
                 this.LoadRecordtarget( CurrentElement.Clone() );
             }
-            else if( CurrentElement.Name.Equals("author") )
-            {	//医療機関情報
+            else if( CurrentElement.Matches( this.MakeXPath( "NS", "ClinicalDocument/author" ) ) )
+            {	//医療機関情報（文書の作成者のみ。検査結果の author は対象外）
                 this.LoadAuthor( CurrentElement.Clone() );
             }
             else if( CurrentElement.Name.Equals("custodian") )
@@ -1329,7 +1329,7 @@ namespace ArchiveViewer.Archive
                     }
 
                     //測定方法
-                    Iter = Iter_1.Current.Select( this.MakeXPath( "NS", "observation/mothodCode" ) );
+                    Iter = Iter_1.Current.Select( this.MakeXPath( "NS", "observation/methodCode" ) );
                     if ( Iter.MoveNext() )
                     {
                         Work = Iter.Current.Clone();
@@ -1642,7 +1642,7 @@ namespace ArchiveViewer.Archive
                     }
 
                     //測定方法
-                    Iter = Iter_2.Current.Select( this.MakeXPath( "NS", "observation/mothodCode" ) );
+                    Iter = Iter_2.Current.Select( this.MakeXPath( "NS", "observation/methodCode" ) );
                     if ( Iter.MoveNext() )
                     {
                         Work = Iter.Current.Clone();

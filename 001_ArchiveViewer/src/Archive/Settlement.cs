@@ -122,9 +122,11 @@ namespace ArchiveViewer.Archive
                 ListViewItem[] collection = new ListViewItem[_UnitPriceDetailList.Count];
                 for (int i = 0; i < _UnitPriceDetailList.Count; i++)
                 {
-                    // Columns are amount, currency and code number, and a ListView bound to this
-                    // must use that same column order; an unset code shows as a blank cell.
-                    collection[i] = new ListViewItem(new string[] { _UnitPriceDetailList[i].Amount,
+                    // The item's own text is empty for the list's hidden first column; then come
+                    // amount, currency and code number, in the order of the list's headings; an
+                    // unset code shows as a blank cell.
+                    collection[i] = new ListViewItem(new string[] { string.Empty,
+                                                                    _UnitPriceDetailList[i].Amount,
                                                                     _UnitPriceDetailList[i].AmountCurrency,
                                                                     _UnitPriceDetailList[i].ObservationCodeString});
                 }
@@ -160,9 +162,10 @@ namespace ArchiveViewer.Archive
                 ListViewItem[] collection = new ListViewItem[_UnitPriceOtherList.Count];
                 for (int i = 0; i < _UnitPriceOtherList.Count; i++)
                 {
-                    // Column order is amount, currency, item code and code system, passed through
-                    // as stored strings.
-                    collection[i] = new ListViewItem(new string[] { _UnitPriceOtherList[i].Amount,
+                    // An empty own text for the hidden first column, then amount, currency, item
+                    // code and code system, passed through as stored strings.
+                    collection[i] = new ListViewItem(new string[] { string.Empty,
+                                                                    _UnitPriceOtherList[i].Amount,
                                                                     _UnitPriceOtherList[i].AmountCurrency,
                                                                     _UnitPriceOtherList[i].ObservationCode,
                                                                     _UnitPriceOtherList[i].ObservationCodeSystem});
