@@ -30,7 +30,7 @@ namespace ArchiveViewer.Tests
                 Persons.Items[0].Selected = true;
                 Control Checkup = Find<Control>(Form, "HFileInfoPanel");
                 Assert.Equal("ヤマダ タロウ", Find<Label>(Checkup, "LabelPatientName").Text);
-                Assert.Equal(1, Find<TabControl>(Checkup, "TabControlSections").TabPages.Count);
+                Assert.Single(Find<TabControl>(Checkup, "TabControlSections").TabPages);
                 Assert.Equal("ヤマダ タロウ", Find<Label>(Find<Control>(Form, "CFileInfoPanel"), "LabelName").Text);
                 Assert.Equal("ClinicalDocument", Find<TreeView>(Form, "TreeViewG").Nodes[0].Text);
 
@@ -38,7 +38,7 @@ namespace ArchiveViewer.Tests
                 Persons.Items[1].Selected = true;
                 Assert.Equal("スズキ ハナコ", Find<Label>(Checkup, "LabelPatientName").Text);
                 Assert.Equal(string.Empty, Find<Label>(Find<Control>(Form, "CFileInfoPanel"), "LabelName").Text);
-                Assert.Equal(0, Find<TreeView>(Form, "TreeViewC").Nodes.Count);
+                Assert.Empty(Find<TreeView>(Form, "TreeViewC").Nodes);
 
                 Assert.True(Directory.Exists(WorkFolder));
                 Form.Close();
