@@ -80,6 +80,7 @@ namespace ArchiveViewer.Tests
         [Fact]
         public void PersonsHaveTheirColumnsAndFileMarks()
         {
+            // h0000000001.xml has a stylesheet instruction before its document element
             Assert.Equal(2, _Archive.Persons.Length);
             Assert.Equal(new[] { "1234567890", "テスト健診センター", new DateTime(2024, 4, 1).ToShortDateString(),
                 "06123456", "123", "456", "ヤマダ タロウ", "●", "●", "●" }, Texts(_Archive.Persons[0]));

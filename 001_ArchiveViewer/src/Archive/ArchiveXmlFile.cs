@@ -128,8 +128,9 @@ namespace ArchiveViewer.Archive
             // ネームスペースを取得する
             XPathNavigator Nav = Xnav.Clone();
             // Only the document element's namespace is taken; children in a different namespace
-            // will not match paths from MakeXPath.
-            if (Nav.MoveToFirstChild())
+            // will not match paths from MakeXPath. A comment or processing instruction before the
+            // document element is passed over.
+            if (Nav.MoveToChild(XPathNodeType.Element))
             {
                 // とりあえず namespace の指定はタグ属性のみで行っている事を前提とする
                 // 各要素１つずつならとりあえずOKでしょ
