@@ -118,7 +118,17 @@ namespace ArchiveViewer.Archive
             // Validation follows whatever the caller put in ReaderSetting; the schema set was
             // compiled in the constructor beforehand.
             XmlReader Xmlr = XmlReader.Create(XmlFile, ReaderSetting);
-            XPathDocument XpathDoc = new XPathDocument(Xmlr);
+            XPathDocument XpathDoc;
+            try
+            {
+                XpathDoc = new XPathDocument(Xmlr);
+            }
+            finally
+            {
+                // The document is read whole here, so the file is released even when parsing
+                // throws.
+                Xmlr.Close();
+            }
             XPathNavigator Xnav = XpathDoc.CreateNavigator();
             // Kept so that MakeXPath can build a namespace manager sharing the document's name
             // table.
@@ -143,9 +153,6 @@ namespace ArchiveViewer.Archive
 
             // ここが始点
             this.MakeListViewItem(null, Xnav);
-
-            // Not reached if parsing throws, since there is no try/finally.
-            Xmlr.Close();
         }
 
         /// <summary>要素一覧の配列化を行う</summary>
