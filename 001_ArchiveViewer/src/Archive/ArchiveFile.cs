@@ -40,7 +40,7 @@ namespace ArchiveViewer.Archive
 		private int _Index = 1;
 
 		//効率化のためにコア要素をXMLスキーマセットとして保持
-		private XmlSchemaSet _CoreSchemaSet;
+		private XmlSchemaSet _CoreSchemaSet = new XmlSchemaSet();
 
 		//エラーセットのデータセット
 		private SchemaErrorDataSet _DataSet = new SchemaErrorDataSet();
