@@ -56,20 +56,25 @@ namespace ArchiveViewer.Utility
 						if(!Directory.Exists(dn)){Directory.CreateDirectory(dn);}
 						//解凍先のFileStreamを準備
 						java.io.FileOutputStream fileOut = new java.io.FileOutputStream(Path.Combine(dn,fn));
-						//解凍でデータを書き込むためのバッファを準備
-						sbyte[] buf = new sbyte[8192];
-						// read returns -1 at the end of the current entry, so the loop stops there
-						// and getNextEntry moves on to the next one.
-						int size = 0;
-						//解凍する
-						while((size = zis.read(buf,0,buf.Length)) > 0)
+						try
 						{
-							//解凍したデータを書き出す
-							fileOut.write(buf,0,size);
+							//解凍でデータを書き込むためのバッファを準備
+							sbyte[] buf = new sbyte[8192];
+							// read returns -1 at the end of the current entry, so the loop stops
+							// there and getNextEntry moves on to the next one.
+							int size = 0;
+							//解凍する
+							while((size = zis.read(buf,0,buf.Length)) > 0)
+							{
+								//解凍したデータを書き出す
+								fileOut.write(buf,0,size);
+							}
 						}
-						// The output stream is closed only on success; if read or write throws, it
-						// is left to the finalizer.
-						fileOut.close();
+						finally
+						{
+							// Closed also when read or write throws.
+							fileOut.close();
+						}
 					}
 				}
 			}
