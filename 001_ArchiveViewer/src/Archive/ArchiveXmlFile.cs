@@ -104,9 +104,8 @@ namespace ArchiveViewer.Archive
             System.Xml.XPath.XPathExpression Result = System.Xml.XPath.XPathExpression.Compile(PathString);
 
             XmlNamespaceManager NameSpaceContex = new XmlNamespaceManager(this._NameTable);
-            // The prefix is bound under the Alias as given, which must be the bare prefix without
-            // a colon for the compiled names to resolve.
-            NameSpaceContex.AddNamespace(Alias, this._NameSpace);
+            // The prefix is bound without its colon, whichever form the Alias was given in.
+            NameSpaceContex.AddNamespace(_AliasXX.TrimEnd(':'), this._NameSpace);
             Result.SetContext(NameSpaceContex);
 
             return Result;
