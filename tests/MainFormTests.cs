@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,13 +32,19 @@ namespace ArchiveViewer.Tests
                 Control Checkup = Find<Control>(Form, "HFileInfoPanel");
                 Assert.Equal("ヤマダ タロウ", Find<Label>(Checkup, "LabelPatientName").Text);
                 Assert.Single(Find<TabControl>(Checkup, "TabControlSections").TabPages);
-                Assert.Equal("ヤマダ タロウ", Find<Label>(Find<Control>(Form, "CFileInfoPanel"), "LabelName").Text);
+                Control Claim = Find<Control>(Form, "CFileInfoPanel");
+                Assert.Equal("ヤマダ タロウ", Find<Label>(Claim, "LabelName").Text);
+                Assert.Equal(new[] { "6", "20240420", "01", "受診券整理番号の誤り", "7", "20240510", "11", "" },
+                    new[] { "LabelAgencyInteractionType", "LabelAgencyRecordDate", "LabelAgencyReasonCode", "LabelAgencyReasonText",
+                        "LabelInsurerInteractionType", "LabelInsurerRecordDate", "LabelInsurerReasonCode", "LabelInsurerReasonText" }
+                        .Select(Name => Find<Label>(Claim, Name).Text));
                 Assert.Equal("ClinicalDocument", Find<TreeView>(Form, "TreeViewG").Nodes[0].Text);
 
                 // the second person has no claim file: nothing of the first stays
                 Persons.Items[1].Selected = true;
                 Assert.Equal("スズキ ハナコ", Find<Label>(Checkup, "LabelPatientName").Text);
-                Assert.Equal(string.Empty, Find<Label>(Find<Control>(Form, "CFileInfoPanel"), "LabelName").Text);
+                Assert.Equal(string.Empty, Find<Label>(Claim, "LabelName").Text);
+                Assert.Equal(string.Empty, Find<Label>(Claim, "LabelAgencyReasonText").Text);
                 Assert.Empty(Find<TreeView>(Form, "TreeViewC").Nodes);
 
                 Assert.True(Directory.Exists(WorkFolder));

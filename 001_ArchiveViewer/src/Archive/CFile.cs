@@ -40,9 +40,59 @@ namespace ArchiveViewer.Archive
                 LoadCheckupCard(CurrentElement.Clone());
                 return;
             }
+            if (CurrentElement.Name.Equals("agencyAdjudicationResult"))
+            {
+                LoadAdjudicationResult(CurrentElement.Clone(), _CFileInfo.AgencyAdjudicationResult);
+                return;
+            }
+            if (CurrentElement.Name.Equals("insurerAdjudicationResult"))
+            {
+                LoadAdjudicationResult(CurrentElement.Clone(), _CFileInfo.InsurerAdjudicationResult);
+                return;
+            }
             if (CurrentElement.Name.Equals("settlement"))
             {
                 LoadSettlement(CurrentElement.Clone());
+            }
+        }
+
+        /// <summary>
+        /// 処理結果（代行機関等・保険者）
+        /// </summary>
+        /// <param name="CurrentElement"></param>
+        /// <param name="Result">読み込み先</param>
+        private void LoadAdjudicationResult(XPathNavigator CurrentElement, AdjudicationResult Result)
+        {
+            XPathNavigator NavigatorTmp;
+            if (CurrentElement.MoveToFirstChild())
+            {
+                do
+                {
+                    if (CurrentElement.NodeType != XPathNodeType.Element) continue;
+                    if (CurrentElement.Name.Equals("reason"))
+                    {
+                        //返戻理由のテキスト
+                        NavigatorTmp = CurrentElement.SelectSingleNode(MakeXPath("NS", "text"));
+                        if (NavigatorTmp != null) { Result.ReasonText = NavigatorTmp.Value; }
+                    }
+                    NavigatorTmp = CurrentElement.Clone();
+                    if (!NavigatorTmp.MoveToFirstAttribute()) continue;
+                    do
+                    {
+                        if (CurrentElement.Name.Equals("interactionType") && NavigatorTmp.Name.Equals("code"))
+                        {
+                            Result.InteractionType = NavigatorTmp.Value;
+                        }
+                        if (CurrentElement.Name.Equals("recordDate") && NavigatorTmp.Name.Equals("value"))
+                        {
+                            Result.RecordDate = NavigatorTmp.Value;
+                        }
+                        if (CurrentElement.Name.Equals("reason") && NavigatorTmp.Name.Equals("code"))
+                        {
+                            Result.ReasonCode = NavigatorTmp.Value;
+                        }
+                    } while (NavigatorTmp.MoveToNextAttribute());
+                } while (CurrentElement.MoveToNext());
             }
         }
 

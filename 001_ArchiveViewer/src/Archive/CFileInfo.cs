@@ -1,7 +1,7 @@
 namespace ArchiveViewer.Archive
 {
     /// <summary>
-    /// Holds one record as four parts, each created with the record and never null unless a caller
+    /// Holds one record as six parts, each created with the record and never null unless a caller
     /// replaces a public field.
     /// </summary>
     public class CFileInfo
@@ -22,5 +22,13 @@ namespace ArchiveViewer.Archive
         /// 決済区分情報
         /// </summary>
         public Settlement Settlement = new Settlement();
+        /// <summary>
+        /// 代行機関等の処理結果
+        /// </summary>
+        public AdjudicationResult AgencyAdjudicationResult = new AdjudicationResult();
+        /// <summary>
+        /// 保険者の処理結果
+        /// </summary>
+        public AdjudicationResult InsurerAdjudicationResult = new AdjudicationResult();
     }
 }

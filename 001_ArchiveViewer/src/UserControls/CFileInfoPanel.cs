@@ -192,8 +192,8 @@ namespace ArchiveViewer.UserControls
 				// panel.
 				if (value != null)
 				{
-					// Encounter, SubjectPerson, CheckupCard and Settlement are dereferenced
-					// without checks, so each must be non-null. If one throws partway, the labels
+					// Encounter, SubjectPerson, CheckupCard, Settlement and the two adjudication
+					// results are dereferenced without checks, so each must be non-null. If one throws partway, the labels
 					// already set show the new record while the rest still show the previous one.
 					this.LabelServiceEventType.Text				= value.Encounter.ServiceEventTypeCodeString;
 					this.LabelServiceEventTypeName.Text			= value.Encounter.ServiceEventTypeCodeName;
@@ -271,6 +271,14 @@ namespace ArchiveViewer.UserControls
 					this.LabelPaymentByOtherProgramAmountCurrency.Text = value.Settlement.PaymentByOtherProgramAmountCurrency;
 					this.LabelClaimAmount.Text = value.Settlement.ClaimAmount;
 					this.LabelClaimAmountCurrency.Text = value.Settlement.ClaimAmountCurrency;
+					this.LabelAgencyInteractionType.Text = value.AgencyAdjudicationResult.InteractionType;
+					this.LabelAgencyRecordDate.Text = value.AgencyAdjudicationResult.RecordDate;
+					this.LabelAgencyReasonCode.Text = value.AgencyAdjudicationResult.ReasonCode;
+					this.LabelAgencyReasonText.Text = value.AgencyAdjudicationResult.ReasonText;
+					this.LabelInsurerInteractionType.Text = value.InsurerAdjudicationResult.InteractionType;
+					this.LabelInsurerRecordDate.Text = value.InsurerAdjudicationResult.RecordDate;
+					this.LabelInsurerReasonCode.Text = value.InsurerAdjudicationResult.ReasonCode;
+					this.LabelInsurerReasonText.Text = value.InsurerAdjudicationResult.ReasonText;
 				}
 			}
 		}
