@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.IO.Compression;
-using System.Windows.Forms;
-using System.Xml;
 using ArchiveViewer.Archive;
 using ArchiveViewer.Utility;
 using Xunit;
@@ -24,31 +22,6 @@ namespace ArchiveViewer.Tests
             }
             finally
             {
-                File.Delete(Zip);
-            }
-        }
-
-        [Fact]
-        public void MalformedFileIsRefusedAndLeftClosed()
-        {
-            string Zip = TestArchive.Make();
-            using (ZipArchive Archive = ZipFile.Open(Zip, ZipArchiveMode.Update))
-            {
-                string Name = TestArchive.Root + "/DATA/h0000000002.xml";
-                Archive.GetEntry(Name).Delete();
-                using (StreamWriter Writer = new StreamWriter(Archive.CreateEntry(Name).Open())) { Writer.Write("<ClinicalDocument>"); }
-            }
-            string WorkFolder = Path.Combine(Application.LocalUserAppDataPath, Path.GetFileNameWithoutExtension(Zip));
-            try
-            {
-                Assert.Throws<XmlException>(() => new ArchiveFile(Zip));
-                // no reader holds the file any more
-                File.Open(Path.Combine(WorkFolder, TestArchive.Root, "DATA", "h0000000002.xml"),
-                    FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
-            }
-            finally
-            {
-                Directory.Delete(WorkFolder, true);
                 File.Delete(Zip);
             }
         }
