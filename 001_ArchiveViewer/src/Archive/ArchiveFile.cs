@@ -455,9 +455,6 @@ namespace ArchiveViewer.Archive
 						// without it this lookup returns null.
 						_RootTreeNode.Nodes["XSD"].Nodes.Add(csn);
 
-						//XML Schemaのインスタンス
-						if(_CoreSchemaSet == null) { _CoreSchemaSet = new XmlSchemaSet(); }
-
 						//coreschemasのxsdファイル
 						FileInfo[] CoreschemaFiles = cdi.GetFiles("*.xsd");
 						foreach(FileInfo fi in CoreschemaFiles)
