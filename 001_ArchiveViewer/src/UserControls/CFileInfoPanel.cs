@@ -193,8 +193,9 @@ namespace ArchiveViewer.UserControls
 				if (value != null)
 				{
 					// Encounter, SubjectPerson, CheckupCard, Settlement and the two adjudication
-					// results are dereferenced without checks, so each must be non-null. If one throws partway, the labels
-					// already set show the new record while the rest still show the previous one.
+					// results are dereferenced without checks, so each must be non-null. If one
+					// throws partway, the labels already set show the new record while the rest
+					// still show the previous one.
 					this.LabelServiceEventType.Text				= value.Encounter.ServiceEventTypeCodeString;
 					this.LabelServiceEventTypeName.Text			= value.Encounter.ServiceEventTypeCodeName;
 					this.LabelPerformerOrganizationRoot.Text	= value.SubjectPerson.PerformerOrganizationIdRoot;
