@@ -403,14 +403,14 @@ namespace ArchiveViewer.Archive
                 Work1 = Iter.Current.Clone();
                 if( Work1.MoveToFirstAttribute() )
                 {
-                    PatientRole __Item = new PatientRole();
+                    PatientRole Role = new PatientRole();
                     do
                     {
-                        if( Work1.Name.Equals("root") ) __Item.Root = Work1.Value;
-                        if( Work1.Name.Equals("extension") ) __Item.Extension = Work1.Value;
+                        if( Work1.Name.Equals("root") ) Role.Root = Work1.Value;
+                        if( Work1.Name.Equals("extension") ) Role.Extension = Work1.Value;
                     } while( Work1.MoveToNextAttribute() );
 
-                    this._HFileInfo.RecordTarget.AddPatientRole( __Item );
+                    this._HFileInfo.RecordTarget.AddPatientRole( Role );
                 }
             }
 
@@ -1167,13 +1167,13 @@ namespace ArchiveViewer.Archive
             // These are declared once for the whole loop but cleared before every row, so no value
             // leaks from one result into the next.
             string _Class = string.Empty;
-            string _CoName = string.Empty;
-            string _ReTime = string.Empty;
-            string _ValCo = string.Empty;
-            string _NegInd = string.Empty;
-            string _MethodCo = string.Empty;
-            string _PerNa = string.Empty;
-            string _RaMoVal = string.Empty;
+            string _CodeName = string.Empty;
+            string _ResultTime = string.Empty;
+            string _ResultValue = string.Empty;
+            string _Interpretation = string.Empty;
+            string _MethodCode = string.Empty;
+            string _PerformerName = string.Empty;
+            string _Range = string.Empty;
             string _Low = string.Empty;
             string _High = string.Empty;
 
@@ -1190,13 +1190,13 @@ namespace ArchiveViewer.Archive
                 {
                     //初期化
                     _Class = string.Empty;
-                    _CoName = string.Empty;
-                    _ReTime = string.Empty;
-                    _ValCo = string.Empty;
-                    _NegInd = string.Empty;
-                    _MethodCo = string.Empty;
-                    _PerNa = string.Empty;
-                    _RaMoVal = string.Empty;
+                    _CodeName = string.Empty;
+                    _ResultTime = string.Empty;
+                    _ResultValue = string.Empty;
+                    _Interpretation = string.Empty;
+                    _MethodCode = string.Empty;
+                    _PerformerName = string.Empty;
+                    _Range = string.Empty;
                     _Low = string.Empty;
                     _High = string.Empty;
 
@@ -1239,11 +1239,11 @@ namespace ArchiveViewer.Archive
                                 if ( Work.Name.Equals( "code" ) ||      //コード
                                      Work.Name.Equals( "displayName" )) //項目名称
                                 {
-                                    if ( !string.IsNullOrEmpty( _CoName ) )
+                                    if ( !string.IsNullOrEmpty( _CodeName ) )
                                     {
-                                        _CoName += " ";
+                                        _CodeName += " ";
                                     }
-                                    _CoName += Work.Value;
+                                    _CodeName += Work.Value;
                                 }
                             }while ( Work.MoveToNextAttribute() );
                         }
@@ -1260,11 +1260,11 @@ namespace ArchiveViewer.Archive
                             {
                                 if ( Work.Name.Equals( "value" ) || Work.Name.Equals( "unit" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _ReTime ) )
+                                    if ( !string.IsNullOrEmpty( _ResultTime ) )
                                     {
-                                        _ReTime += " ";
+                                        _ResultTime += " ";
                                     }
-                                    _ReTime += Work.Value;
+                                    _ResultTime += Work.Value;
                                 }
                             } while ( Work.MoveToNextAttribute() );
                         }
@@ -1286,25 +1286,25 @@ namespace ArchiveViewer.Archive
 	                                 Work.Name.Equals( "codeSystemName" ) ||
                                      Work.Name.Equals( "displayName" )    )
                                 {
-                                    if ( !string.IsNullOrEmpty( _ValCo ) )
+                                    if ( !string.IsNullOrEmpty( _ResultValue ) )
                                     {
-                                        _ValCo += " ";
+                                        _ResultValue += " ";
                                     }
-                                    _ValCo += Work.Value;
+                                    _ResultValue += Work.Value;
                                 }
                             }while ( Work.MoveToNextAttribute() );
                         }
 
-                        if ( !string.IsNullOrEmpty( _ValCo ) )
+                        if ( !string.IsNullOrEmpty( _ResultValue ) )
                         {
-                            _ValCo += " ";
+                            _ResultValue += " ";
                         }
 
                         // The element's own text is appended after the selected attributes,
                         // separated by a space whenever anything was collected before. For
                         // example, attributes in the order xsi:type="PQ" value="120" unit="mg/dL"
                         // with empty text give "PQ 120 mg/dL " (trailing space).
-                        _ValCo += Iter.Current.Value;
+                        _ResultValue += Iter.Current.Value;
 
                     }
 
@@ -1321,7 +1321,7 @@ namespace ArchiveViewer.Archive
                                 {
                                     // Only the first code attribute is kept. If there is no
                                     // interpretationCode element, the column stays empty.
-                                    _NegInd = Work.Value;
+                                    _Interpretation = Work.Value;
                                     break;
                                 }
                             } while ( Work.MoveToNextAttribute() );
@@ -1339,11 +1339,11 @@ namespace ArchiveViewer.Archive
                             {
                                 if ( Work.Name.Equals( "code" ) || Work.Name.Equals( "codeSystem" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _MethodCo ) )
+                                    if ( !string.IsNullOrEmpty( _MethodCode ) )
                                     {
-                                        _MethodCo += " ";
+                                        _MethodCode += " ";
                                     }
-                                    _MethodCo += Work.Value;
+                                    _MethodCode += Work.Value;
                                 }
                             } while ( Work.MoveToNextAttribute() );
                         }
@@ -1356,7 +1356,7 @@ namespace ArchiveViewer.Archive
                     {
                         // This takes the text of the first matching name only. If there are
                         // several authors, only the first one appears.
-                        _PerNa = Iter.Current.Value;
+                        _PerformerName = Iter.Current.Value;
                     }
 
                     //検査値参照区間
@@ -1371,11 +1371,11 @@ namespace ArchiveViewer.Archive
                                 if ( Work.Name.Equals( "classCode" ) ||
                                      Work.Name.Equals( "moodCode" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _RaMoVal ) )
+                                    if ( !string.IsNullOrEmpty( _Range ) )
                                     {
-                                        _RaMoVal += " ";
+                                        _Range += " ";
                                     }
-                                    _RaMoVal += Work.Value;
+                                    _Range += Work.Value;
                                 }
                             } while ( Work.MoveToNextAttribute() );
                         }
@@ -1393,11 +1393,11 @@ namespace ArchiveViewer.Archive
                                 // appended after the classCode and moodCode collected just above.
                                 if ( Work.Name.Equals( "xsi:type" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _RaMoVal ) )
+                                    if ( !string.IsNullOrEmpty( _Range ) )
                                     {
-                                        _RaMoVal += " ";
+                                        _Range += " ";
                                     }
-                                    _RaMoVal += Work.Value;
+                                    _Range += Work.Value;
                                     break;
                                 }
                             } while ( Work.MoveToNextAttribute() );
@@ -1454,13 +1454,13 @@ namespace ArchiveViewer.Archive
                     Grp1.Items.Add( new ListViewItem( new string[]
                                 {
                                     _Class,
-                                    _CoName,
-                                    _ReTime,
-                                    _ValCo,
-                                    _NegInd,
-                                    _MethodCo,
-                                    _PerNa,
-                                    _RaMoVal,
+                                    _CodeName,
+                                    _ResultTime,
+                                    _ResultValue,
+                                    _Interpretation,
+                                    _MethodCode,
+                                    _PerformerName,
+                                    _Range,
                                     _Low,
                                     _High
                                 } ) );
@@ -1513,13 +1513,13 @@ namespace ArchiveViewer.Archive
 
                     //初期化
                     _Class = string.Empty;
-                    _CoName = string.Empty;
-                    _ReTime = string.Empty;
-                    _ValCo = string.Empty;
-                    _NegInd = string.Empty;
-                    _MethodCo = string.Empty;
-                    _PerNa = string.Empty;
-                    _RaMoVal = string.Empty;
+                    _CodeName = string.Empty;
+                    _ResultTime = string.Empty;
+                    _ResultValue = string.Empty;
+                    _Interpretation = string.Empty;
+                    _MethodCode = string.Empty;
+                    _PerformerName = string.Empty;
+                    _Range = string.Empty;
                     _Low = string.Empty;
                     _High = string.Empty;
 
@@ -1558,11 +1558,11 @@ namespace ArchiveViewer.Archive
                                 if ( Work.Name.Equals( "code" ) ||      //コード
                                         Work.Name.Equals( "displayName" )) //項目名称
                                 {
-                                    if ( !string.IsNullOrEmpty( _CoName ) )
+                                    if ( !string.IsNullOrEmpty( _CodeName ) )
                                     {
-                                        _CoName += " ";
+                                        _CodeName += " ";
                                     }
-                                    _CoName += Work.Value;
+                                    _CodeName += Work.Value;
                                 }
                             } while ( Work.MoveToNextAttribute() );
                         }
@@ -1579,11 +1579,11 @@ namespace ArchiveViewer.Archive
                             {
                                 if ( Work.Name.Equals( "value" ) || Work.Name.Equals( "unit" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _ReTime ) )
+                                    if ( !string.IsNullOrEmpty( _ResultTime ) )
                                     {
-                                        _ReTime += " ";
+                                        _ResultTime += " ";
                                     }
-                                    _ReTime += Work.Value;
+                                    _ResultTime += Work.Value;
                                 }
                             }while ( Work.MoveToNextAttribute() );
                         }
@@ -1604,23 +1604,23 @@ namespace ArchiveViewer.Archive
 	                                 Work.Name.Equals( "codeSystemName" ) || //コードを利用する場合、コード体系のフィールド
 	                                 Work.Name.Equals( "displayName" )    )  //コードを利用する場合、コードに対する説明のフィールド:
                                 {
-                                    if ( !string.IsNullOrEmpty( _ValCo ) )
+                                    if ( !string.IsNullOrEmpty( _ResultValue ) )
                                     {
-                                        _ValCo += " ";
+                                        _ResultValue += " ";
                                     }
-                                    _ValCo += Work.Value;
+                                    _ResultValue += Work.Value;
                                 }
                             }while ( Work.MoveToNextAttribute() );
                         }
 
-                        if ( !string.IsNullOrEmpty( _ValCo ) )
+                        if ( !string.IsNullOrEmpty( _ResultValue ) )
                         {
-                            _ValCo += " ";
+                            _ResultValue += " ";
                         }
                         // This follows the same rule as the ungrouped row: the selected attributes
                         // come first, in document attribute order, and then the element text is
                         // appended after a space.
-                        _ValCo += Iter.Current.Value;
+                        _ResultValue += Iter.Current.Value;
                     }
 
                     //結果判定区分(正常は空白
@@ -1634,7 +1634,7 @@ namespace ArchiveViewer.Archive
                             {
                                 if ( Work.Name.Equals( "code" ) )
                                 {
-                                    _NegInd = Work.Value;
+                                    _Interpretation = Work.Value;
                                     break;
                                 }
                             } while ( Work.MoveToNextAttribute() );
@@ -1652,11 +1652,11 @@ namespace ArchiveViewer.Archive
                             {
                                 if ( Work.Name.Equals( "code" ) || Work.Name.Equals( "codeSystem" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _MethodCo ) )
+                                    if ( !string.IsNullOrEmpty( _MethodCode ) )
                                     {
-                                        _MethodCo += " ";
+                                        _MethodCode += " ";
                                     }
-                                    _MethodCo += Work.Value;
+                                    _MethodCode += Work.Value;
                                 }
                             } while ( Work.MoveToNextAttribute() );
                         }
@@ -1666,7 +1666,7 @@ namespace ArchiveViewer.Archive
                     Iter = Iter_2.Current.Select( this.MakeXPath( "NS", "observation/author/assignedAuthor/assignedPerson/name" ) );
                     if ( Iter.MoveNext() )
                     {
-                        _PerNa = Iter.Current.Value;
+                        _PerformerName = Iter.Current.Value;
                     }
 
                 
@@ -1682,11 +1682,11 @@ namespace ArchiveViewer.Archive
                                 if ( Work.Name.Equals( "classCode" ) ||
                                         Work.Name.Equals( "moodCode" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _RaMoVal ) )
+                                    if ( !string.IsNullOrEmpty( _Range ) )
                                     {
-                                        _RaMoVal += " ";
+                                        _Range += " ";
                                     }
-                                    _RaMoVal += Work.Value;
+                                    _Range += Work.Value;
                                 }
                             }while ( Work.MoveToNextAttribute() );
                         }
@@ -1702,11 +1702,11 @@ namespace ArchiveViewer.Archive
                             {
                                 if ( Work.Name.Equals( "xsi:type" ) )
                                 {
-                                    if ( !string.IsNullOrEmpty( _RaMoVal ) )
+                                    if ( !string.IsNullOrEmpty( _Range ) )
                                     {
-                                        _RaMoVal += " ";
+                                        _Range += " ";
                                     }
-                                    _RaMoVal += Work.Value;
+                                    _Range += Work.Value;
                                     break;
                                 }
                             } while ( Work.MoveToNextAttribute() );
@@ -1762,13 +1762,13 @@ namespace ArchiveViewer.Archive
                     Grp.Items.Add( new ListViewItem( new string[]
                                 {
                                     _Class,
-                                    _CoName,
-                                    _ReTime,
-                                    _ValCo,
-                                    _NegInd,
-                                    _MethodCo,
-                                    _PerNa,
-                                    _RaMoVal,
+                                    _CodeName,
+                                    _ResultTime,
+                                    _ResultValue,
+                                    _Interpretation,
+                                    _MethodCode,
+                                    _PerformerName,
+                                    _Range,
                                     _Low,
                                     _High
                                 } ) );
