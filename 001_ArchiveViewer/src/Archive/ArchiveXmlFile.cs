@@ -79,33 +79,33 @@ namespace ArchiveViewer.Archive
                 return XPathExpression.Compile(PathString);
             }
             // エイリアスの正規化
-            string _AliasXX = Alias;
+            string Prefix = Alias;
             // Normalise "NS" to "NS:" so both prefix forms give the same result.
-            if (!_AliasXX.EndsWith(":"))
+            if (!Prefix.EndsWith(":"))
             {
-                _AliasXX = _AliasXX + ":";
+                Prefix = Prefix + ":";
             }
 
             // ネームスペースありの場合、指定のパスにネームスペース設定を付加
-            if (!PathString.Contains(_AliasXX))
+            if (!PathString.Contains(Prefix))
             {
                 // ネームスペースが登録されてたなかった場合だけ。。。
-                string _Option = "/" + _AliasXX;
+                string StepPrefix = "/" + Prefix;
                 // Every step gets the prefix, e.g. "summary/totalSubjectCount" becomes
                 // "summary/NS:totalSubjectCount" here.
-                PathString = PathString.Replace("/", _Option);
+                PathString = PathString.Replace("/", StepPrefix);
                 // A relative path has no leading slash, so its first step is prefixed separately:
                 // the example ends as "NS:summary/NS:totalSubjectCount".
-                if (!PathString.StartsWith(_Option))
+                if (!PathString.StartsWith(StepPrefix))
                 {
-                    PathString = _AliasXX + PathString;
+                    PathString = Prefix + PathString;
                 }
             }
             System.Xml.XPath.XPathExpression Result = System.Xml.XPath.XPathExpression.Compile(PathString);
 
             XmlNamespaceManager NameSpaceContex = new XmlNamespaceManager(this._NameTable);
             // The prefix is bound without its colon, whichever form the Alias was given in.
-            NameSpaceContex.AddNamespace(_AliasXX.TrimEnd(':'), this._NameSpace);
+            NameSpaceContex.AddNamespace(Prefix.TrimEnd(':'), this._NameSpace);
             Result.SetContext(NameSpaceContex);
 
             return Result;
@@ -151,11 +151,11 @@ namespace ArchiveViewer.Archive
             this.GetElementValue(Xnav);
 
             // ここが始点
-            this.MakeListViewItem(null, Xnav);
+            this.MakeTreeNodes(null, Xnav);
         }
 
         /// <summary>要素一覧の配列化を行う</summary>
-        private void MakeListViewItem(TreeNode Parent, XPathNavigator Navigator)
+        private void MakeTreeNodes(TreeNode Parent, XPathNavigator Navigator)
         {
             // ルートの時はスキップ
             if (Navigator.NodeType == XPathNodeType.Root)
@@ -287,7 +287,7 @@ namespace ArchiveViewer.Archive
                         // HasChildren is also true for text-only content; the called walk then
                         // finds no elements and adds nothing.
                         CldNav.MoveToFirstChild();
-                        this.MakeListViewItem(NewNode, CldNav);
+                        this.MakeTreeNodes(NewNode, CldNav);
                     }
                 }
             }
